@@ -319,11 +319,15 @@ namespace velmeRa
                 string str = string.Format("被选中的{0:D}条{1:s}将被删除，请确认？", dgv.SelectedRows.Count, dataName);
                 if (MessageBox.Show(str, "询问", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
-                    // The first selected row is removed on each pass because every removal shrinks
-                    // SelectedRows. An index-based loop would skip rows.
-                    while (dgv.SelectedRows.Count > 0)
+                    // The selected items are taken first and removed from the bound list, which the
+                    // grid follows. Under Mono, Rows.Remove on a bound grid only hides the row and
+                    // leaves it in the list, so it would still be saved.
+                    List<object> items = new List<object>();
+                    foreach (DataGridViewRow row in dgv.SelectedRows)
+                        items.Add(row.DataBoundItem);
+                    foreach (object item in items)
                     {
-                        dgv.Rows.Remove(dgv.SelectedRows[0]);//删掉要删的行
+                        ((IBindingList)dgv.DataSource).Remove(item);//删掉要删的行
                     }
                 }
             }

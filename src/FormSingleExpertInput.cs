@@ -369,8 +369,8 @@ namespace velmeRa
         private void btnSaveAs_Click(object sender, EventArgs e)
         {
             // The submission file is written only after the required fields pass, unlike the local
-            // save, which writes without checking.
-            if (this.CheckExpertJiBenXinXi(this.m_expert.JiBenXinXi))
+            // save, which writes without checking. The fields are taken from the screen first.
+            if (this.CheckExpertJiBenXinXi(this.StoreExpertJiBenXinXi()))
             {
                 FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
                 folderBrowserDialog.Description = "上报文件名为评审专家的姓名+身份证号\n请选择用于保存评审专家信息的文件夹：";
