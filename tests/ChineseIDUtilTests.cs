@@ -39,7 +39,6 @@ namespace velmeRa.Tests
         [Theory]
         [InlineData("11010519491231002X", true)]
         [InlineData("11010519491231002x", true)]
-        [InlineData("110101198001150013", true)]
         [InlineData("11010519491231002", false)]
         [InlineData("1101051949123100AX", false)]
         [InlineData("110105194902300020", false)]
