@@ -10,19 +10,14 @@ namespace velmeRa.Tests
     /// </summary>
     public class DialogTests
     {
-        private static T Find<T>(Form f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true).Single();
-        }
-
         /// <summary>在个人简历窗口中填入两项并按"确定"。</summary>
         private static Action<Form> XueLi(string qizhi, string danwei)
         {
             return f =>
             {
-                Find<TextBox>(f, "txtQiZhiNianYue").Text = qizhi;
-                Find<TextBox>(f, "txtDanWei").Text = danwei;
-                Find<Button>(f, "btnOK").PerformClick();
+                Ui.Find<TextBox>(f, "txtQiZhiNianYue").Text = qizhi;
+                Ui.Find<TextBox>(f, "txtDanWei").Text = danwei;
+                Ui.Find<Button>(f, "btnOK").PerformClick();
             };
         }
 
@@ -39,7 +34,7 @@ namespace velmeRa.Tests
                 DataGridView dgv = ui.Find<DataGridView>("dgvXueLi");
                 ui.Click("btnXueLiAdd", XueLi("2011年9月 至 2014年6月", "武汉大学 博士"));
                 ui.Click("btnXueLiAdd", XueLi("2014年7月 至 2017年6月", "武汉大学计算机学院 副教授"));
-                ui.Click("btnXueLiAdd", f => Find<Button>(f, "btnCancel").PerformClick());
+                ui.Click("btnXueLiAdd", f => Ui.Find<Button>(f, "btnCancel").PerformClick());
                 Assert.Equal(new[] { "2011年9月 至 2014年6月|武汉大学 博士", "2014年7月 至 2017年6月|武汉大学计算机学院 副教授" }, Rows(dgv));
 
                 // 双击一行：窗口带着原来的内容打开，确定后改掉这一行，取消则不变
@@ -49,7 +44,7 @@ namespace velmeRa.Tests
                 DataGridViewCellEventArgs cell = new DataGridViewCellEventArgs(0, 1);
                 ui.Run(() => Ui.Raise(dgv, "CellDoubleClick", cell), f =>
                 {
-                    shown = Find<TextBox>(f, "txtQiZhiNianYue").Text + "|" + Find<TextBox>(f, "txtDanWei").Text;
+                    shown = Ui.Find<TextBox>(f, "txtQiZhiNianYue").Text + "|" + Ui.Find<TextBox>(f, "txtDanWei").Text;
                     XueLi("2014年7月 至今", "武汉大学 教授")(f);
                 });
                 Assert.Equal("2014年7月 至 2017年6月|武汉大学计算机学院 副教授", shown);
@@ -77,15 +72,15 @@ namespace velmeRa.Tests
                 string[] crossDisciplines = null;
                 ui.Click("btnPingShenZhuanYe1", f =>
                 {
-                    ComboBox main = Find<ComboBox>(f, "cbMainSubject");
-                    ComboBox sub = Find<ComboBox>(f, "cbSubSubject");
+                    ComboBox main = Ui.Find<ComboBox>(f, "cbMainSubject");
+                    ComboBox sub = Ui.Find<ComboBox>(f, "cbSubSubject");
                     categories = main.Items.Cast<string>().ToArray();
                     main.SelectedItem = "14交叉学科";
                     crossDisciplines = sub.Items.Cast<string>().ToArray();
                     main.SelectedItem = "08工学";
                     engineering = sub.Items.Cast<string>().ToArray();
                     sub.SelectedItem = "0812计算机科学与技术";
-                    Find<Button>(f, "btnOK").PerformClick();
+                    Ui.Find<Button>(f, "btnOK").PerformClick();
                 });
                 Assert.Equal(14, categories.Length);
                 Assert.Equal("01哲学", categories[0]);
@@ -97,9 +92,9 @@ namespace velmeRa.Tests
                 Assert.Equal("0812计算机科学与技术", zhuanYe1.Text);
 
                 // 点击输入框同样打开选择窗口；取消保留原来的值
-                ui.Click("txtPingShenZhuanYe1", f => Find<Button>(f, "btnCancel").PerformClick());
+                ui.Click("txtPingShenZhuanYe1", f => Ui.Find<Button>(f, "btnCancel").PerformClick());
                 Assert.Equal("0812计算机科学与技术", zhuanYe1.Text);
-                ui.Click("txtPingShenZhuanYe2", f => Find<Button>(f, "btnOK").PerformClick());
+                ui.Click("txtPingShenZhuanYe2", f => Ui.Find<Button>(f, "btnOK").PerformClick());
                 Assert.Equal("0101哲学", ui.Find<TextBox>("txtPingShenZhuanYe2").Text);
             }
         }

@@ -39,7 +39,12 @@ namespace velmeRa.Tests
 
         public T Find<T>(string name) where T : Control
         {
-            return (T)Form.Controls.Find(name, true).Single();
+            return Find<T>(Form, name);
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
         }
 
         /// <summary>
@@ -154,7 +159,6 @@ namespace velmeRa.Tests
             if (!Form.IsDisposed)
             {
                 Run(() => Form.Close(), Answer(DialogResult.No));
-                Form.Dispose();
             }
             Environment.CurrentDirectory = oldFolder;
             if (ownsFolder)
