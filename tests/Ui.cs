@@ -123,19 +123,56 @@ namespace velmeRa.Tests
 
         public static Action<Form> PickFile(string path)
         {
-            // 像用户一样在文件名框中输入路径，再按"打开"。先等文件列表做完缩略图，
-            // Mono的对话框在缩略图线程工作时关闭会死锁。
+            // 像用户一样在文件名框中输入路径，再按"打开"。上次的文件夹已不存在时对话框停在"桌面"，
+            // 新机器上没有~/Desktop，这时"打开"只提示文件夹不存在：先输入文件所在的文件夹进入它。
             return f =>
             {
-                for (int i = 0; i < 10; ++i)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(50);
-                }
                 object dialog = Owner(f);
-                ((ComboBox)Field(dialog, "fileNameComboBox")).Text = path;
-                ((Button)Field(dialog, "openSaveButton")).PerformClick();
+                ComboBox fileName = (ComboBox)Field(dialog, "fileNameComboBox");
+                Button open = (Button)Field(dialog, "openSaveButton");
+                ListView fileView = (ListView)Field(dialog, "mwfFileView");
+                HoldingThumbnails(fileView, () =>
+                {
+                    if (!Directory.Exists((string)fileView.GetType().GetProperty("CurrentRealFolder").GetValue(fileView)))
+                    {
+                        fileName.Text = Path.GetDirectoryName(path);
+                        open.PerformClick();
+                    }
+                    fileName.Text = path;
+                    open.PerformClick();
+                    // 没有关闭就按"取消"，让测试失败而不是一直等下去
+                    if (f.DialogResult != DialogResult.OK)
+                        ((Button)Field(dialog, "cancelButton")).PerformClick();
+                });
             };
+        }
+
+        /// <summary>
+        /// Mono的文件列表在后台线程中给图片文件做缩略图，每做完一个就在锁内用Invoke等窗口线程重画；
+        /// 关闭对话框时窗口线程要拿同一把锁停止它，赶在一起就互相等待。
+        /// 这里一边处理消息一边拿到这把锁，再执行action。只有列出的是不存在的文件夹时action才换文件夹，
+        /// 那里没有图片，不会有重画等着已被清掉的列表项。
+        /// </summary>
+        private static void HoldingThumbnails(ListView fileView, Action action)
+        {
+            FieldInfo creatorField = fileView.GetType().GetField("thumbCreator", BindingFlags.Instance | BindingFlags.NonPublic);
+            object gate = null;
+            for (object creator; (creator = creatorField.GetValue(fileView)) != null; Application.DoEvents())
+            {
+                gate = creator.GetType().GetField("lockobject", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(creator);
+                if (Monitor.TryEnter(gate, 10))
+                    break;
+                gate = null;
+            }
+            try
+            {
+                action();
+            }
+            finally
+            {
+                if (gate != null)
+                    Monitor.Exit(gate);
+            }
         }
 
         public static Action<Form> PickFolder(string path)
