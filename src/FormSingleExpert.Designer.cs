@@ -1489,8 +1489,6 @@ namespace velmeRa
             // 
             // FormSingleExpert
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(944, 651);
             this.Controls.Add(this.tcExpertProfile);
             this.Controls.Add(this.lblTitle);

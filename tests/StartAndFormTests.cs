@@ -20,8 +20,15 @@ namespace velmeRa.Tests
             {
                 Assert.Equal("评审专家信息登记系统", ui.Form.Text);
                 Assert.Equal("示例协会评审专家信息登记", ui.Find<Label>("lblTitle").Text);
+                TabControl tabs = ui.Find<TabControl>("tcExpertProfile");
                 Assert.Equal(new[] { "基本情况", "个人简历", "主要学术成果", "国内外主要学术组织兼职情况", "获得成果奖励和荣誉称号情况" },
-                    ui.Find<TabControl>("tcExpertProfile").TabPages.Cast<TabPage>().Select(p => p.Text));
+                    tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                // 页面在窗口之内，不盖住下面一排按钮；"下一步"在页面之内
+                Assert.True(ui.Form.ClientRectangle.Contains(tabs.Bounds), tabs.Bounds + " / " + ui.Form.ClientRectangle);
+                foreach (string name in new[] { "btnSave", "btnSaveAs", "txtExit", "btnClearData", "btnLoad" })
+                    Assert.True(tabs.Bottom <= ui.Find<Button>(name).Top, name);
+                Button next = ui.Find<Button>("btnNext");
+                Assert.True(next.Parent.ClientRectangle.Contains(next.Bounds), next.Bounds + " / " + next.Parent.ClientRectangle);
             }
         }
 
