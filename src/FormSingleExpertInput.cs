@@ -279,7 +279,7 @@ namespace velmeRa
         {
             // Reads the first selected row; the cell values are the start date and the school in
             // column order.
-            if (this.dgvXueLi.SelectedRows[0].Selected)
+            if (this.dgvXueLi.SelectedRows.Count > 0 && this.dgvXueLi.SelectedRows[0].Selected)
             {
                 string qizhi = this.dgvXueLi.SelectedRows[0].Cells[0].Value.ToString();
                 string school = this.dgvXueLi.SelectedRows[0].Cells[1].Value.ToString();

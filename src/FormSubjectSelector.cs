@@ -48,11 +48,13 @@ namespace velmeRa
                 Assembly asm = Assembly.GetExecutingAssembly();
                 // 获得学科常量定义文件的名字（带有命名空间路径）
                 string fullname = string.Format("{0}.{1}", namespaceName, xksFilename);
-                Stream stream = asm.GetManifestResourceStream(fullname);
-                StreamReader streamReader = new StreamReader(stream, Encoding.UTF8);
-                string jsonText = streamReader.ReadToEnd();
-                // A top-level value that is not a JSON array leaves datas null.
-                datas = JsonConvert.DeserializeObject(jsonText) as JArray;
+                using (Stream stream = asm.GetManifestResourceStream(fullname))
+                using (StreamReader streamReader = new StreamReader(stream, Encoding.UTF8))
+                {
+                    string jsonText = streamReader.ReadToEnd();
+                    // A top-level value that is not a JSON array leaves datas null.
+                    datas = JsonConvert.DeserializeObject(jsonText) as JArray;
+                }
             }
         }
 
