@@ -18,7 +18,7 @@ namespace velmeRa
         protected System.Windows.Forms.BindingSource eJiangLiBindingSource1;
         protected Button btnSave;
         protected Button btnSaveAs;
-        protected Button txtExit;
+        protected Button btnExit;
         protected Button btnClearData;
         protected Button btnLoad;
         private string defaultFilename = "data.expert.dat";
@@ -393,7 +393,7 @@ namespace velmeRa
             }
         }
 
-        private void txtExit_Click(object sender, EventArgs e)
+        private void btnExit_Click(object sender, EventArgs e)
         {            
             if (System.Windows.Forms.DialogResult.Yes == System.Windows.Forms.MessageBox.Show("是否确认退出？", "询问", MessageBoxButtons.YesNo))
             {
@@ -446,7 +446,7 @@ namespace velmeRa
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSingleExpertInput));
             this.btnSave = new System.Windows.Forms.Button();
             this.btnSaveAs = new System.Windows.Forms.Button();
-            this.txtExit = new System.Windows.Forms.Button();
+            this.btnExit = new System.Windows.Forms.Button();
             this.eZhuanYeZhiWuBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
             this.eXueShuChengGuoBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
             this.eXueShuJianZhiBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
@@ -502,15 +502,15 @@ namespace velmeRa
             this.btnSaveAs.UseVisualStyleBackColor = true;
             this.btnSaveAs.Click += new System.EventHandler(this.btnSaveAs_Click);
             // 
-            // txtExit
+            // btnExit
             // 
-            this.txtExit.Location = new System.Drawing.Point(752, 622);
-            this.txtExit.Name = "txtExit";
-            this.txtExit.Size = new System.Drawing.Size(116, 30);
-            this.txtExit.TabIndex = 303;
-            this.txtExit.Text = "退出";
-            this.txtExit.UseVisualStyleBackColor = true;
-            this.txtExit.Click += new System.EventHandler(this.txtExit_Click);
+            this.btnExit.Location = new System.Drawing.Point(752, 622);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.Size = new System.Drawing.Size(116, 30);
+            this.btnExit.TabIndex = 303;
+            this.btnExit.Text = "退出";
+            this.btnExit.UseVisualStyleBackColor = true;
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // eZhuanYeZhiWuBindingSource1
             // 
@@ -555,7 +555,7 @@ namespace velmeRa
             this.ClientSize = new System.Drawing.Size(939, 661);
             this.Controls.Add(this.btnLoad);
             this.Controls.Add(this.btnClearData);
-            this.Controls.Add(this.txtExit);
+            this.Controls.Add(this.btnExit);
             this.Controls.Add(this.btnSaveAs);
             this.Controls.Add(this.btnSave);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -566,7 +566,7 @@ namespace velmeRa
             this.Load += new System.EventHandler(this.FrmExpertInput_Load);
             this.Controls.SetChildIndex(this.btnSave, 0);
             this.Controls.SetChildIndex(this.btnSaveAs, 0);
-            this.Controls.SetChildIndex(this.txtExit, 0);
+            this.Controls.SetChildIndex(this.btnExit, 0);
             this.Controls.SetChildIndex(this.pictureBox1, 0);
             this.Controls.SetChildIndex(this.lblTitle, 0);
             this.Controls.SetChildIndex(this.tcExpertProfile, 0);

@@ -25,7 +25,7 @@ namespace velmeRa.Tests
                     tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
                 // 页面在窗口之内，不盖住下面一排按钮；"下一步"在页面之内
                 Assert.True(ui.Form.ClientRectangle.Contains(tabs.Bounds), tabs.Bounds + " / " + ui.Form.ClientRectangle);
-                foreach (string name in new[] { "btnSave", "btnSaveAs", "txtExit", "btnClearData", "btnLoad" })
+                foreach (string name in new[] { "btnSave", "btnSaveAs", "btnExit", "btnClearData", "btnLoad" })
                     Assert.True(tabs.Bottom <= ui.Find<Button>(name).Top, name);
                 Button next = ui.Find<Button>("btnNext");
                 Assert.True(next.Parent.ClientRectangle.Contains(next.Bounds), next.Bounds + " / " + next.Parent.ClientRectangle);
@@ -122,7 +122,7 @@ namespace velmeRa.Tests
             {
                 string saved = Path.Combine(ui.Folder, "data.expert.dat");
                 // 退出：先确认退出，关闭时选"取消"，窗口留下
-                ui.Click("txtExit", Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.Cancel));
+                ui.Click("btnExit", Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.Cancel));
                 Assert.True(ui.Form.Visible);
                 Assert.False(File.Exists(saved));
                 // 选"是"先保存再关闭
