@@ -96,13 +96,11 @@ namespace velmeRa
             OpenFileDialog dlg = new OpenFileDialog();
             dlg.Title = "选择评审专家照片";
             dlg.Filter = "图片文件(*.jpg,*.gif,*.png)|*.jpg;*.gif;*.png";
-            string strFilePath = "";
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                strFilePath = dlg.FileName;
                 // Only the control's image changes here. The file is read again and encoded as
                 // JPEG when StoreExpertJiBenXinXi runs.
-                pbZhaoPian.ImageLocation = strFilePath;
+                pbZhaoPian.ImageLocation = dlg.FileName;
             }
         }
 
@@ -250,8 +248,7 @@ namespace velmeRa
             // The stream is left open on purpose. GDI+ needs the source stream for as long as the
             // Image lives.
             MemoryStream stream = new MemoryStream(byteArray);
-            Image img = Image.FromStream(stream);
-            return img;
+            return Image.FromStream(stream);
         }
 
         /// <summary>
@@ -457,11 +454,9 @@ namespace velmeRa
             OpenFileDialog dlg = new OpenFileDialog();
             dlg.Title = "选择职称证明文件";
             dlg.Filter = "图片文件(*.jpg,*.gif,*.png)|*.jpg;*.gif;*.png";
-            string strFilePath = "";
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                strFilePath = dlg.FileName;
-                pbZhiChengZhengMing.ImageLocation = strFilePath;
+                pbZhiChengZhengMing.ImageLocation = dlg.FileName;
             }
         }
 

@@ -101,11 +101,9 @@ namespace velmeRa
         {
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.Filter = "图片文件(*.jpg,*.gif,*.png)|*.jpg;*.gif;*.png";
-            string sFile = "";
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                sFile = openFileDialog.FileName;
-                this.pbZhaoPian.ImageLocation = sFile;
+                this.pbZhaoPian.ImageLocation = openFileDialog.FileName;
             }
         }
         #endregion
@@ -121,8 +119,7 @@ namespace velmeRa
         private Image ByteArrayToImage(byte[] byteArray) 
         {
             System.IO.MemoryStream ms = new System.IO.MemoryStream(byteArray);
-            Image returnImage = Image.FromStream(ms);
-            return returnImage;
+            return Image.FromStream(ms);
         }
 
         /// <summary>

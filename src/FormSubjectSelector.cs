@@ -102,11 +102,10 @@ namespace velmeRa
             string mainSubject = this.cbMainSubject.Text;
             if (mainSubject == null)
                 mainSubject = this.cbMainSubject.Items.Count > 0 ? this.cbMainSubject.Items[0].ToString() : "";
-            string mainSubjectName = mainSubject.ToString();
             // The first two characters of the category text are used as the pid of its children,
             // so category names must begin with their two-character code.
-            if (mainSubjectName.Length >= 2)            
-                FillSubSubjectByMainSubject(mainSubjectName.Substring(0, 2));  
+            if (mainSubject.Length >= 2)            
+                FillSubSubjectByMainSubject(mainSubject.Substring(0, 2));  
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
