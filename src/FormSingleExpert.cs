@@ -83,8 +83,8 @@ namespace velmeRa
         //邮编限制只能输入数字
         private void txtYouBian_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Character 8 is backspace. It is let through so a digit can still be erased.
-            if (!char.IsNumber(e.KeyChar) && (e.KeyChar != 8))
+            // Backspace is let through so a digit can still be erased.
+            if (!char.IsNumber(e.KeyChar) && (e.KeyChar != (char)Keys.Back))
             {
                 e.Handled = true;
             }

@@ -90,7 +90,7 @@ namespace velmeRa
         private void txtYouBian_KeyPress(object sender, KeyPressEventArgs e)
         {
             //不是数字则销毁
-            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != (char)8) //8=Backspace
+            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
                 return;
