@@ -37,7 +37,7 @@ namespace velmeRa
         #region 菜单处理部分
         private void btnNext_Click(object sender, EventArgs e)
         {
-            // Wraps from the last tab to the first: with 6 tabs, index 5 goes to (5+1)%6 = 0.
+            // Wraps from the last tab to the first: with 5 tabs, index 4 goes to (4+1)%5 = 0.
             this.tcExpertProfile.SelectedIndex = (this.tcExpertProfile.SelectedIndex+1) % this.tcExpertProfile.TabCount;
         }
 
