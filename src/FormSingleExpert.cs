@@ -336,11 +336,11 @@ namespace velmeRa
             FormXueLi dlg = new FormXueLi();
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                string strQiZhiNianYue, strXueXiZhuanYe;
-                dlg.getData(out strQiZhiNianYue, out strXueXiZhuanYe);
+                string strQiZhiNianYue, strBiYeYuanXiao;
+                dlg.getData(out strQiZhiNianYue, out strBiYeYuanXiao);
                 ExpertXueXiJianLi xuexi = new ExpertXueXiJianLi();
                 // The dialog's second value is kept in BiYeYuanXiao, the 工作单位（学习院校）及职务 column.
-                xuexi.BiYeYuanXiao = strXueXiZhuanYe;
+                xuexi.BiYeYuanXiao = strBiYeYuanXiao;
                 xuexi.QiZhiNianYue = strQiZhiNianYue;
                 m_expert.XueXiJianLiList.Add(xuexi);
             }
@@ -357,16 +357,16 @@ namespace velmeRa
             // are the QiZhiNianYue and BiYeYuanXiao columns in designer order.
             if (dgvXueLi.SelectedRows.Count > 0 && dgvXueLi.SelectedRows[0].Selected)
             {
-                string qizhi1 = dgvXueLi.SelectedRows[0].Cells[0].Value.ToString();
-                string zhuanye2 = dgvXueLi.SelectedRows[0].Cells[1].Value.ToString();
+                string qizhi = dgvXueLi.SelectedRows[0].Cells[0].Value.ToString();
+                string yuanxiao = dgvXueLi.SelectedRows[0].Cells[1].Value.ToString();
 
                 FormXueLi dlg = new FormXueLi();
-                dlg.setData(qizhi1, zhuanye2);
+                dlg.setData(qizhi, yuanxiao);
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    dlg.getData(out qizhi1, out zhuanye2);
-                    dgvXueLi.SelectedRows[0].Cells[0].Value = qizhi1;
-                    dgvXueLi.SelectedRows[0].Cells[1].Value = zhuanye2;
+                    dlg.getData(out qizhi, out yuanxiao);
+                    dgvXueLi.SelectedRows[0].Cells[0].Value = qizhi;
+                    dgvXueLi.SelectedRows[0].Cells[1].Value = yuanxiao;
                 }
             }
         }
